@@ -38,9 +38,9 @@ namespace SnakeMorpheus
 		{
 			Point cabeca = new Point(Cobra[0].X + direcao.X, Cobra[0].Y + direcao.Y);
 			bool come = cabeca == Comida;
-			// The tail's cell is free unless the snake grows.
+			// The tail moves on, so its cell is free.
 			int corpo = Cobra.IndexOf(cabeca);
-			if (cabeca.X < 0 || cabeca.Y < 0 || cabeca.X >= Largura || cabeca.Y >= Altura || corpo >= 0 && (come || corpo < Cobra.Count - 1))
+			if (cabeca.X < 0 || cabeca.Y < 0 || cabeca.X >= Largura || cabeca.Y >= Altura || corpo >= 0 && corpo < Cobra.Count - 1)
 				return false;
 			if (!come)
 				Cobra.RemoveAt(Cobra.Count - 1);

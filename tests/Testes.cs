@@ -68,11 +68,14 @@ public class Testes
 	}
 
 	[Fact]
-	public void PassoMoveUmaCelula()
+	public void PassoMoveUmaCelulaAteAParede()
 	{
 		Jogo jogo = new Jogo(10, 10) { Comida = new Point(0, 0) };
 		Assert.True(jogo.Passo());
 		Assert.Equal(new[] { new Point(6, 5), new Point(5, 5), new Point(4, 5) }, jogo.Cobra);
+		for (int i = 0; i < 3; i++)
+			Assert.True(jogo.Passo());
+		Assert.False(jogo.Passo());
 	}
 
 	[Fact]
@@ -83,15 +86,6 @@ public class Testes
 		Assert.Equal(4, jogo.Cobra.Count);
 		Assert.Equal(10, jogo.Pontos);
 		Assert.DoesNotContain(jogo.Comida, jogo.Cobra);
-	}
-
-	[Fact]
-	public void ParedeTerminaJogo()
-	{
-		Jogo jogo = new Jogo(10, 10) { Comida = new Point(0, 0) };
-		for (int i = 0; i < 4; i++)
-			Assert.True(jogo.Passo());
-		Assert.False(jogo.Passo());
 	}
 
 	[Fact]
