@@ -34,7 +34,6 @@ namespace SnakeMorpheus.Interfaces
 			btnSalvar.SetBounds(85, 75, 80, 25);
 			btnSalvar.Text = "Salvar";
 			btnSalvar.Click += new EventHandler(btnSalvar_Click);
-			AcceptButton = btnSalvar;
 			Controls.AddRange(new Control[] { lblNome, txtNome, lblVelocidade, nudVelocidade, btnSalvar });
 		}
 

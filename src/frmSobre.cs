@@ -24,7 +24,6 @@ namespace SnakeMorpheus.Interfaces
 			btnOk.SetBounds(80, 55, 80, 25);
 			btnOk.Text = "OK";
 			btnOk.Click += new EventHandler(btnOk_Click);
-			AcceptButton = btnOk;
 			Controls.AddRange(new Control[] { lblNome, btnOk });
 		}
 
