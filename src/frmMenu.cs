@@ -184,18 +184,21 @@ namespace SnakeMorpheus.Interfaces
 			frmRecords tela = new frmRecords();
 			// ShowDialog with this as owner blocks the menu until the window closes.
 			tela.ShowDialog(this);
+			tela.Dispose();
 		}
 
 		private void AbreTelaConfiguracoes()
 		{
 			frmConfiguracoes tela = new frmConfiguracoes();
 			tela.ShowDialog(this);
+			tela.Dispose();
 		}
 
 		private void AbreTelaNovoJogo()
 		{
 			frmGame tela = new frmGame();
 			tela.ShowDialog(this);
+			tela.Dispose();
 		}
 	}
 }
