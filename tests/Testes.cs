@@ -30,15 +30,13 @@ public class Testes
 	public void MenuLiberaTelasFechadas()
 	{
 		frmMenu menu = new frmMenu();
-		menu.Show();
 		List<Form> telas = new List<Form>();
 		Timer fecha = new Timer { Interval = 50 };
-		fecha.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != menu && f.Visible).ToList().ForEach(f => { telas.Add(f); f.Close(); });
+		fecha.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList().ForEach(f => { telas.Add(f); f.Close(); });
 		fecha.Start();
 		foreach (string opcao in new[] { "lblCmdRecords_Click", "lblCmdConfig_Click", "lblCmdNovoJogo_Click" })
 			typeof(frmMenu).GetMethod(opcao, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { menu, EventArgs.Empty });
 		fecha.Stop();
-		menu.Close();
 		Assert.Equal(3, telas.Count);
 		Assert.All(telas, t => Assert.True(t.IsDisposed));
 	}
