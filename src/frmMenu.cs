@@ -154,7 +154,7 @@ namespace SnakeMorpheus.Interfaces
 		{
 			// Application.Exit closes every open form of the application, including an about
 			// window opened non-modally, rather than only this menu.
-			System.Windows.Forms.Application.Exit();
+			Application.Exit();
 		}
 
 		private void lblCmdRecords_Click(object sender, EventArgs e)
